@@ -14,7 +14,7 @@ namespace Ludiq.Generated.Aot
 	/// nothing else refers to it.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Preserve is needed on each method too. No code calls these methods, so without it

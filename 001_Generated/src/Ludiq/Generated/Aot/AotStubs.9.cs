@@ -11,7 +11,7 @@ namespace Ludiq.Generated.Aot //Assembly-CSharp
 	/// calls them.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub pairs one operator on one type with the invoker a visual script uses for that
