@@ -128,4 +128,4 @@ namespace Rewired
 }
 
 // A generated file imports this namespace; nothing in it is used.
-namespace Rewired.ComponentControls.Effects { }
+namespace Rewired.ComponentControls.Effects { internal static class Namespace { } }

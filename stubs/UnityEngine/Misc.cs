@@ -14,6 +14,25 @@ namespace UnityEngine
     {
     }
 
+    public partial class RectTransform : Transform
+    {
+    }
+
+    public partial struct Rect
+    {
+        public float x, y, width, height;
+        public static bool operator ==(Rect a, Rect b) => a.x == b.x && a.y == b.y && a.width == b.width && a.height == b.height;
+        public static bool operator !=(Rect a, Rect b) => !(a == b);
+        public override bool Equals(object other) => other is Rect r && this == r;
+        public override int GetHashCode() => HashCode.Combine(x, y, width, height);
+    }
+
+    public partial struct RaycastHit2D
+    {
+        // There is no 2D physics here, so a hit never happened.
+        public static implicit operator bool(RaycastHit2D hit) => false;
+    }
+
     public partial class AudioSource : Behaviour
     {
         public bool isPlaying { get; private set; }

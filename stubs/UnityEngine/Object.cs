@@ -198,6 +198,7 @@ namespace UnityEngine
     {
         public GameObject gameObject { get; internal set; }
         public Transform transform => gameObject.transform;
+        public string tag { get => gameObject.tag; set => gameObject.tag = value; }
         public T GetComponent<T>() => gameObject.GetComponent<T>();
     }
 
@@ -211,6 +212,7 @@ namespace UnityEngine
     {
         static readonly Dictionary<(Type, string), MethodInfo> messages = new Dictionary<(Type, string), MethodInfo>();
         internal bool awoken, started;
+        public bool useGUILayout { get; set; } = true;
 
         // Calls a message method (Awake, Start, Update, ...) as Unity does, whatever its access.
         internal void Send(string message)
