@@ -35,6 +35,19 @@ namespace UnityEngine
                     behaviour.Send(message);
         }
 
+        // The host starts afresh: no objects, coroutines, input or ad showing; time back at 0.
+        public static void Reset()
+        {
+            SceneManager.objects.Clear();
+            coroutines.Clear();
+            Time.frameCount = 0;
+            Time.time = Time.unscaledTime = fixedTime = 0;
+            Time.timeScale = 1;
+            Input.Feed(false, Vector3.zero);
+            Input.EndFrame();
+            Monetization.ShowAdPlacementContent.showing = null;
+        }
+
         // The host runs one frame of the given real time: Start for new behaviours, the fixed steps
         // (FixedUpdate, then the bodies move) that scaled time has reached, Update, coroutines, LateUpdate.
         public static void RunFrame(float unscaledDeltaTime)
