@@ -4,7 +4,7 @@ using System.Globalization;
 
 namespace UnityEngine
 {
-    public partial struct Vector3 : IEquatable<Vector3>
+    public partial struct Vector3
     {
         public float x;
         public float y;
@@ -19,32 +19,7 @@ namespace UnityEngine
         public static Vector3 back => new Vector3(0f, 0f, -1f);
         public static Vector3 up => new Vector3(0f, 1f, 0f);
         public static Vector3 down => new Vector3(0f, -1f, 0f);
-        public static Vector3 left => new Vector3(-1f, 0f, 0f);
         public static Vector3 right => new Vector3(1f, 0f, 0f);
-
-        public float this[int index]
-        {
-            get
-            {
-                switch (index)
-                {
-                    case 0: return x;
-                    case 1: return y;
-                    case 2: return z;
-                    default: throw new IndexOutOfRangeException("Invalid Vector3 index!");
-                }
-            }
-            set
-            {
-                switch (index)
-                {
-                    case 0: x = value; break;
-                    case 1: y = value; break;
-                    case 2: z = value; break;
-                    default: throw new IndexOutOfRangeException("Invalid Vector3 index!");
-                }
-            }
-        }
 
         public float sqrMagnitude => x * x + y * y + z * z;
         public float magnitude => (float)Math.Sqrt((double)x * x + (double)y * y + (double)z * z);
@@ -59,20 +34,10 @@ namespace UnityEngine
             }
         }
 
-        public void Normalize() { this = normalized; }
-
         public static float Dot(Vector3 a, Vector3 b) => a.x * b.x + a.y * b.y + a.z * b.z;
 
         public static Vector3 Cross(Vector3 a, Vector3 b) =>
             new Vector3(a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x);
-
-        public static float Distance(Vector3 a, Vector3 b) => (a - b).magnitude;
-
-        public static Vector3 Lerp(Vector3 a, Vector3 b, float t)
-        {
-            t = Mathf.Clamp01(t);
-            return new Vector3(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t, a.z + (b.z - a.z) * t);
-        }
 
         public static Vector3 Scale(Vector3 a, Vector3 b) => new Vector3(a.x * b.x, a.y * b.y, a.z * b.z);
 
@@ -92,7 +57,6 @@ namespace UnityEngine
 
         public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
         public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
-        public static Vector3 operator -(Vector3 a) => new Vector3(-a.x, -a.y, -a.z);
         public static Vector3 operator *(Vector3 a, float d) => new Vector3(a.x * d, a.y * d, a.z * d);
         public static Vector3 operator *(float d, Vector3 a) => new Vector3(a.x * d, a.y * d, a.z * d);
         public static Vector3 operator /(Vector3 a, float d) => new Vector3(a.x / d, a.y / d, a.z / d);
@@ -102,10 +66,8 @@ namespace UnityEngine
         public static bool operator !=(Vector3 a, Vector3 b) => !(a == b);
 
         public static implicit operator Vector2(Vector3 v) => new Vector2(v.x, v.y);
-        public static implicit operator Vector3(Vector2 v) => new Vector3(v.x, v.y, 0f);
 
-        public bool Equals(Vector3 other) => x.Equals(other.x) && y.Equals(other.y) && z.Equals(other.z);
-        public override bool Equals(object obj) => obj is Vector3 other && Equals(other);
+        public override bool Equals(object obj) => obj is Vector3 other && x.Equals(other.x) && y.Equals(other.y) && z.Equals(other.z);
         public override int GetHashCode() => HashCode.Combine(x, y, z);
 
         public override string ToString() =>
@@ -113,116 +75,33 @@ namespace UnityEngine
             ", " + z.ToString("F2", CultureInfo.InvariantCulture) + ")";
     }
 
-    public partial struct Vector2 : IEquatable<Vector2>
+    public partial struct Vector2
     {
         public float x;
         public float y;
 
         public Vector2(float x, float y) { this.x = x; this.y = y; }
-
-        public static Vector2 zero => new Vector2(0f, 0f);
-        public static Vector2 one => new Vector2(1f, 1f);
-        public static Vector2 up => new Vector2(0f, 1f);
-        public static Vector2 down => new Vector2(0f, -1f);
-        public static Vector2 left => new Vector2(-1f, 0f);
-        public static Vector2 right => new Vector2(1f, 0f);
-
-        public float sqrMagnitude => x * x + y * y;
-        public float magnitude => (float)Math.Sqrt((double)x * x + (double)y * y);
-
-        public Vector2 normalized
-        {
-            get
-            {
-                float m = magnitude;
-                return m > 1e-5f ? new Vector2(x / m, y / m) : zero;
-            }
-        }
-
-        public static float Dot(Vector2 a, Vector2 b) => a.x * b.x + a.y * b.y;
-        public static float Distance(Vector2 a, Vector2 b) => (a - b).magnitude;
-
-        public static Vector2 Lerp(Vector2 a, Vector2 b, float t)
-        {
-            t = Mathf.Clamp01(t);
-            return new Vector2(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t);
-        }
-
-        public static Vector2 operator +(Vector2 a, Vector2 b) => new Vector2(a.x + b.x, a.y + b.y);
-        public static Vector2 operator -(Vector2 a, Vector2 b) => new Vector2(a.x - b.x, a.y - b.y);
-        public static Vector2 operator -(Vector2 a) => new Vector2(-a.x, -a.y);
-        public static Vector2 operator *(Vector2 a, float d) => new Vector2(a.x * d, a.y * d);
-        public static Vector2 operator *(float d, Vector2 a) => new Vector2(a.x * d, a.y * d);
-        public static Vector2 operator /(Vector2 a, float d) => new Vector2(a.x / d, a.y / d);
-
-        public static bool operator ==(Vector2 a, Vector2 b) => (a - b).sqrMagnitude < 9.99999944E-11f;
-        public static bool operator !=(Vector2 a, Vector2 b) => !(a == b);
-
-        public bool Equals(Vector2 other) => x.Equals(other.x) && y.Equals(other.y);
-        public override bool Equals(object obj) => obj is Vector2 other && Equals(other);
-        public override int GetHashCode() => HashCode.Combine(x, y);
-
-        public override string ToString() =>
-            "(" + x.ToString("F2", CultureInfo.InvariantCulture) + ", " + y.ToString("F2", CultureInfo.InvariantCulture) + ")";
     }
 
-    public partial struct Vector4 : IEquatable<Vector4>
+    public partial struct Vector4
     {
         public float x;
         public float y;
         public float z;
         public float w;
-
-        public Vector4(float x, float y, float z, float w) { this.x = x; this.y = y; this.z = z; this.w = w; }
-
-        public static Vector4 zero => new Vector4(0f, 0f, 0f, 0f);
-
-        public static implicit operator Vector4(Vector3 v) => new Vector4(v.x, v.y, v.z, 0f);
-        public static implicit operator Vector3(Vector4 v) => new Vector3(v.x, v.y, v.z);
-
-        public static bool operator ==(Vector4 a, Vector4 b)
-        {
-            float dx = a.x - b.x, dy = a.y - b.y, dz = a.z - b.z, dw = a.w - b.w;
-            return dx * dx + dy * dy + dz * dz + dw * dw < 9.99999944E-11f;
-        }
-        public static bool operator !=(Vector4 a, Vector4 b) => !(a == b);
-
-        public bool Equals(Vector4 other) =>
-            x.Equals(other.x) && y.Equals(other.y) && z.Equals(other.z) && w.Equals(other.w);
-        public override bool Equals(object obj) => obj is Vector4 other && Equals(other);
-        public override int GetHashCode() => HashCode.Combine(x, y, z, w);
-
-        public override string ToString() =>
-            "(" + x.ToString("F2", CultureInfo.InvariantCulture) + ", " + y.ToString("F2", CultureInfo.InvariantCulture) +
-            ", " + z.ToString("F2", CultureInfo.InvariantCulture) + ", " + w.ToString("F2", CultureInfo.InvariantCulture) + ")";
     }
 
-    public partial struct Vector2Int : IEquatable<Vector2Int>
+    public partial struct Vector2Int
     {
-        private int m_X;
-        private int m_Y;
+        public int x;
+        public int y;
 
-        public Vector2Int(int x, int y) { m_X = x; m_Y = y; }
-
-        public int x { get => m_X; set => m_X = value; }
-        public int y { get => m_Y; set => m_Y = value; }
-
-        public static Vector2Int zero => new Vector2Int(0, 0);
-
-        public static bool operator ==(Vector2Int a, Vector2Int b) => a.m_X == b.m_X && a.m_Y == b.m_Y;
-        public static bool operator !=(Vector2Int a, Vector2Int b) => !(a == b);
-
-        public bool Equals(Vector2Int other) => this == other;
-        public override bool Equals(object obj) => obj is Vector2Int other && Equals(other);
-        public override int GetHashCode() => HashCode.Combine(m_X, m_Y);
-
-        public override string ToString() =>
-            "(" + m_X.ToString(CultureInfo.InvariantCulture) + ", " + m_Y.ToString(CultureInfo.InvariantCulture) + ")";
+        public Vector2Int(int x, int y) { this.x = x; this.y = y; }
     }
 
     // Quaternion math is the ordinary Hamilton algebra; Unity's left-handedness only shows in how axes are read:
     // +x rotation takes up toward forward, +y takes forward toward right, +z takes right toward up.
-    public partial struct Quaternion : IEquatable<Quaternion>
+    public partial struct Quaternion
     {
         public float x;
         public float y;
@@ -264,25 +143,6 @@ namespace UnityEngine
             if (n <= 0f) return identity;
             float inv = 1f / n;
             return new Quaternion(-q.x * inv, -q.y * inv, -q.z * inv, q.w * inv);
-        }
-
-        public Quaternion normalized
-        {
-            get
-            {
-                double m = Math.Sqrt((double)x * x + (double)y * y + (double)z * z + (double)w * w);
-                if (m < Mathf.Epsilon) return identity;
-                return new Quaternion((float)(x / m), (float)(y / m), (float)(z / m), (float)(w / m));
-            }
-        }
-
-        public static Quaternion AngleAxis(float angle, Vector3 axis)
-        {
-            double len = Math.Sqrt((double)axis.x * axis.x + (double)axis.y * axis.y + (double)axis.z * axis.z);
-            if (len < 1e-6) return identity;
-            double half = angle * (Math.PI / 180.0) * 0.5;
-            double s = Math.Sin(half) / len;
-            return new Quaternion((float)(axis.x * s), (float)(axis.y * s), (float)(axis.z * s), (float)Math.Cos(half));
         }
 
         public static float Angle(Quaternion a, Quaternion b)
@@ -343,7 +203,6 @@ namespace UnityEngine
                 }
                 return new Vector3(WrapDegrees(ex), WrapDegrees(ey), WrapDegrees(ez));
             }
-            set { this = Euler(value); }
         }
 
         private static float WrapDegrees(double radians)
@@ -354,8 +213,6 @@ namespace UnityEngine
             float f = (float)d;
             return f >= 360f ? 0f : f;
         }
-
-        public static Quaternion LookRotation(Vector3 forward) => LookRotation(forward, Vector3.up);
 
         // Forward (0,0,1) maps to forward.normalized; up is as close to upwards as possible.
         public static Quaternion LookRotation(Vector3 forward, Vector3 upwards)
@@ -417,68 +274,19 @@ namespace UnityEngine
             return new Quaternion((float)qx, (float)qy, (float)qz, (float)qw);
         }
 
-        public bool Equals(Quaternion other) =>
-            x.Equals(other.x) && y.Equals(other.y) && z.Equals(other.z) && w.Equals(other.w);
-        public override bool Equals(object obj) => obj is Quaternion other && Equals(other);
+        public override bool Equals(object obj) => obj is Quaternion other && x.Equals(other.x) && y.Equals(other.y) && z.Equals(other.z) && w.Equals(other.w);
         public override int GetHashCode() => HashCode.Combine(x, y, z, w);
-
-        public override string ToString() =>
-            "(" + x.ToString("F5", CultureInfo.InvariantCulture) + ", " + y.ToString("F5", CultureInfo.InvariantCulture) +
-            ", " + z.ToString("F5", CultureInfo.InvariantCulture) + ", " + w.ToString("F5", CultureInfo.InvariantCulture) + ")";
     }
 
     public static partial class Mathf
     {
-        public const float PI = (float)Math.PI;
-        public const float Infinity = float.PositiveInfinity;
-        public const float NegativeInfinity = float.NegativeInfinity;
-        public const float Deg2Rad = PI * 2f / 360f;
-        public const float Rad2Deg = 1f / Deg2Rad;
-        public static readonly float Epsilon = float.Epsilon;
+        public const float Deg2Rad = (float)Math.PI / 180f;
 
-        public static float Sin(float f) => MathF.Sin(f);
-        public static float Cos(float f) => MathF.Cos(f);
         public static float Tan(float f) => MathF.Tan(f);
-        public static float Asin(float f) => MathF.Asin(f);
-        public static float Acos(float f) => MathF.Acos(f);
-        public static float Atan(float f) => MathF.Atan(f);
-        public static float Atan2(float y, float x) => MathF.Atan2(y, x);
         public static float Sqrt(float f) => MathF.Sqrt(f);
         public static float Abs(float f) => Math.Abs(f);
-        public static int Abs(int value) => Math.Abs(value);
-        public static float Min(float a, float b) => a < b ? a : b;
-        public static int Min(int a, int b) => a < b ? a : b;
-        public static float Max(float a, float b) => a > b ? a : b;
-        public static int Max(int a, int b) => a > b ? a : b;
-        public static float Pow(float f, float p) => MathF.Pow(f, p);
-        public static float Exp(float power) => MathF.Exp(power);
-        public static float Log(float f) => MathF.Log(f);
-        public static float Floor(float f) => MathF.Floor(f);
-        public static float Ceil(float f) => MathF.Ceiling(f);
-        public static float Round(float f) => MathF.Round(f); // banker's rounding, like Unity
-        public static int FloorToInt(float f) => (int)Math.Floor(f);
-        public static int CeilToInt(float f) => (int)Math.Ceiling(f);
-        public static int RoundToInt(float f) => (int)Math.Round(f);
-        public static float Sign(float f) => f >= 0f ? 1f : -1f;
-
         public static float Clamp(float value, float min, float max) => value < min ? min : (value > max ? max : value);
-        public static int Clamp(int value, int min, int max) => value < min ? min : (value > max ? max : value);
         public static float Clamp01(float value) => value < 0f ? 0f : (value > 1f ? 1f : value);
-
-        public static float Lerp(float a, float b, float t) => a + (b - a) * Clamp01(t);
-        public static float LerpUnclamped(float a, float b, float t) => a + (b - a) * t;
-        public static float InverseLerp(float a, float b, float value) => a != b ? Clamp01((value - a) / (b - a)) : 0f;
-
-        public static bool Approximately(float a, float b) =>
-            Math.Abs(b - a) < Math.Max(1e-6f * Math.Max(Math.Abs(a), Math.Abs(b)), Epsilon * 8f);
-
-        public static float Repeat(float t, float length) => Clamp(t - MathF.Floor(t / length) * length, 0f, length);
-
-        public static float MoveTowards(float current, float target, float maxDelta)
-        {
-            if (Math.Abs(target - current) <= maxDelta) return target;
-            return current + Sign(target - current) * maxDelta;
-        }
 
         // 2D gradient noise (Perlin's improved noise, 2D), mapped from [-1, 1] to [0, 1]; 0.5 on lattice points.
         private static readonly int[] s_Perm = BuildPermutation();
@@ -537,20 +345,15 @@ namespace UnityEngine
         public static float value => (float)(s_Rng.Next(0, int.MaxValue) / (double)(int.MaxValue - 1));
 
         public static float Range(float min, float max) => min + (max - min) * value;
-
-        public static int Range(int min, int max) => max <= min ? min : s_Rng.Next(min, max);
     }
 
     public partial struct Ray
     {
-        private Vector3 m_Origin;
-        private Vector3 m_Direction;
+        public Ray(Vector3 origin, Vector3 direction) { this.origin = origin; this.direction = direction.normalized; }
 
-        public Ray(Vector3 origin, Vector3 direction) { m_Origin = origin; m_Direction = direction.normalized; }
+        public Vector3 origin { get; set; }
+        public Vector3 direction { get; }
 
-        public Vector3 origin { get => m_Origin; set => m_Origin = value; }
-        public Vector3 direction { get => m_Direction; set => m_Direction = value.normalized; }
-
-        public Vector3 GetPoint(float distance) => m_Origin + m_Direction * distance;
+        public Vector3 GetPoint(float distance) => origin + direction * distance;
     }
 }
