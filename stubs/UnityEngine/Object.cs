@@ -28,7 +28,6 @@ namespace UnityEngine
         public static implicit operator bool(Object o) => o != null;
         public override bool Equals(object other) => other is Object o ? this == o : other is null && this == null;
         public override int GetHashCode() => base.GetHashCode();
-        public override string ToString() => name;
 
         public static T Instantiate<T>(T original) where T : Object => (T)Clone(original);
 
@@ -131,9 +130,7 @@ namespace UnityEngine
         public int layer;
         public bool activeSelf { get; internal set; } = true;
         public Transform transform { get; }
-        public GameObject gameObject => this;
 
-        public GameObject() : this("New Game Object") { }
 
         public GameObject(string name)
         {

@@ -53,7 +53,6 @@ namespace UnityEngine
         public static void RunFrame(float unscaledDeltaTime)
         {
             Time.frameCount++;
-            Time.unscaledDeltaTime = unscaledDeltaTime;
             Time.unscaledTime += unscaledDeltaTime;
             Time.deltaTime = unscaledDeltaTime * Time.timeScale;
             Time.time += Time.deltaTime;
@@ -85,7 +84,6 @@ namespace UnityEngine
     public static class Time
     {
         public static float deltaTime { get; internal set; }
-        public static float unscaledDeltaTime { get; internal set; }
         public static float time { get; internal set; }
         public static float unscaledTime { get; internal set; }
         public static float timeScale { get; set; } = 1;
