@@ -141,6 +141,8 @@ namespace UnityEngine
 
         public bool activeInHierarchy => activeSelf && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
         internal bool inScene => !transform.root.gameObject.isPrefab && !destroyed;
+        // The active objects of the loaded scene and those kept on load: the ones that run, are found and are hit.
+        internal static IEnumerable<GameObject> live => SceneManager.objects.Where(g => g.activeInHierarchy && g.inScene);
 
         internal Component Attach(Component component)
         {
@@ -188,7 +190,7 @@ namespace UnityEngine
         public static GameObject FindGameObjectWithTag(string tag) => FindGameObjectsWithTag(tag).FirstOrDefault();
 
         public static GameObject[] FindGameObjectsWithTag(string tag) =>
-            SceneManager.objects.Where(g => g.tag == tag && g.activeInHierarchy && g.inScene).ToArray();
+            live.Where(g => g.tag == tag).ToArray();
     }
 
     public partial class Component : Object

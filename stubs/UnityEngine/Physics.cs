@@ -2,7 +2,6 @@
 // each fixed step (no gravity, no collisions); a ray cast tests the triangles of the mesh colliders.
 using System.Collections.Generic;
 using System.Linq;
-using UnityEngine.SceneManagement;
 
 namespace UnityEngine
 {
@@ -80,7 +79,7 @@ namespace UnityEngine
         public static int RaycastNonAlloc(Ray ray, RaycastHit[] results, float maxDistance, int layerMask)
         {
             var hits = new List<RaycastHit>();
-            foreach (var g in SceneManager.objects.Where(g => g.activeInHierarchy && g.inScene && (layerMask & 1 << g.layer) != 0))
+            foreach (var g in GameObject.live.Where(g => (layerMask & 1 << g.layer) != 0))
             {
                 var collider = g.GetComponent<MeshCollider>();
                 if (collider != null && collider.sharedMesh != null && Hit(ray, collider, maxDistance, out var hit))

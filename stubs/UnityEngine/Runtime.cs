@@ -23,8 +23,7 @@ namespace UnityEngine
         internal static readonly List<Coroutine> coroutines = new List<Coroutine>();
         static float fixedTime;
 
-        static MonoBehaviour[] Running() => SceneManager.objects
-            .Where(g => g.activeInHierarchy && g.inScene)
+        static MonoBehaviour[] Running() => GameObject.live
             .SelectMany(g => g.components.OfType<MonoBehaviour>())
             .Where(b => b.enabled).ToArray();
 
@@ -68,7 +67,7 @@ namespace UnityEngine
             {
                 fixedTime += Time.fixedDeltaTime;
                 Send("FixedUpdate");
-                foreach (var body in SceneManager.objects.Where(g => g.activeInHierarchy && g.inScene).Select(g => g.GetComponent<Rigidbody>()).Where(b => b != null).ToArray())
+                foreach (var body in GameObject.live.Select(g => g.GetComponent<Rigidbody>()).Where(b => b != null).ToArray())
                     body.position += body.velocity * Time.fixedDeltaTime;
             }
             Time.deltaTime = frameDelta;
