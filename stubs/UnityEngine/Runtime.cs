@@ -23,9 +23,7 @@ namespace UnityEngine
         internal static readonly List<Coroutine> coroutines = new List<Coroutine>();
         static float fixedTime;
 
-        static MonoBehaviour[] Running() => GameObject.live
-            .SelectMany(g => g.components.OfType<MonoBehaviour>())
-            .Where(b => b.enabled).ToArray();
+        static MonoBehaviour[] Running() => GameObject.live.SelectMany(g => g.components.OfType<MonoBehaviour>()).ToArray();
 
         static void Send(string message)
         {
