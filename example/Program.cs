@@ -35,7 +35,7 @@ public static class Program
                 case "hold": Input.Feed(true, new Vector3(x, 300, 0)); break;
                 case "touch": Input.Feed(true, Input.mousePosition, new Touch { position = new Vector2(x, 300) }); break;
                 case "release": Input.Feed(false, Input.mousePosition); break;
-                case "frames": for (int i = 0; i < x; i++) PlayerLoop.RunFrame(1 / 60f); break;
+                case "frames": for (int i = 0; i < x; i++) Frame(); break;
                 // The calls the GameDirector's graph makes when the player dies, and its scene loads.
                 case "death": GameObject.FindGameObjectWithTag("AdsManager").GetComponent<AdsManager>().ShowBasicAd(words[1] == "restart", words[1] == "menu"); break;
                 case "ad": Monetization.EndAd(Enum.Parse<ShowResult>(words[1], true)); break;
@@ -45,6 +45,14 @@ public static class Program
             Console.WriteLine($"> {command}");
             Print();
         }
+    }
+
+    static void Frame()
+    {
+        int scene = SceneManager.GetActiveScene().buildIndex;
+        PlayerLoop.RunFrame(1 / 60f);
+        if (SceneManager.GetActiveScene().buildIndex != scene)
+            Console.WriteLine($"  scene {SceneManager.GetActiveScene().buildIndex} loaded at t={Time.time:F2}");
     }
 
     static void Print()
