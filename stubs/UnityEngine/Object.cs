@@ -34,9 +34,8 @@ namespace UnityEngine
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
         {
             var clone = Clone(original);
-            var t = clone is GameObject g ? g.transform : ((Component)clone).transform;
-            t.position = position;
-            t.rotation = rotation;
+            GameObjectOf(clone).transform.position = position;
+            GameObjectOf(clone).transform.rotation = rotation;
             return (T)clone;
         }
 
@@ -44,7 +43,7 @@ namespace UnityEngine
         // into the cloned hierarchy point at the clones. Awake runs once the whole copy is built.
         static Object Clone(Object original)
         {
-            var source = original is Component c ? c.gameObject : original as GameObject;
+            var source = GameObjectOf(original);
             if (source == null)
                 throw new ArgumentException("Instantiate clones game objects and components only");
             var map = new Dictionary<Object, Object>();
@@ -117,9 +116,10 @@ namespace UnityEngine
 
         public static void DontDestroyOnLoad(Object target)
         {
-            var g = target as GameObject ?? ((Component)target).gameObject;
-            g.transform.root.gameObject.keptOnLoad = true;
+            GameObjectOf(target).transform.root.gameObject.keptOnLoad = true;
         }
+
+        static GameObject GameObjectOf(Object o) => o as GameObject ?? (o as Component)?.gameObject;
     }
 
     public partial class GameObject : Object
