@@ -36,12 +36,10 @@ public class TerrainTests : System.IDisposable
 
 	static GameObject[] Active(string tag) => GameObject.FindGameObjectsWithTag(tag);
 
-	// The centre of row j of the ground mesh, in the chunk's own space.
-	static Vector3 RowCentre(GenerateTerrain chunk, int j)
-	{
-		var row = chunk.GetComponent<MeshFilter>().mesh.vertices.Skip(j * (chunk.size.x + 1)).Take(chunk.size.x + 1).ToArray();
-		return row.Aggregate(Vector3.zero, (sum, v) => sum + v) / row.Length;
-	}
+	// Row j of the ground mesh, and its centre, in the chunk's own space.
+	static Vector3[] Row(GenerateTerrain chunk, int j) => chunk.GetComponent<MeshFilter>().mesh.vertices.Skip(j * (chunk.size.x + 1)).Take(chunk.size.x + 1).ToArray();
+
+	static Vector3 RowCentre(GenerateTerrain chunk, int j) => Row(chunk, j).Aggregate(Vector3.zero, (sum, v) => sum + v) / (chunk.size.x + 1);
 
 	static void Near(Vector3 expected, Vector3 actual) => Assert.True((expected - actual).magnitude < 1e-3f, $"expected {expected}, got {actual}");
 
@@ -93,7 +91,9 @@ public class TerrainTests : System.IDisposable
 			GenerateTerrain previous = chunks[i - 1], next = chunks[i];
 			Vector3 lowerEnd = previous.transform.TransformPoint(RowCentre(previous, 0));
 			Near(lowerEnd, previous.lowerPoint);
-			Near(lowerEnd, next.transform.TransformPoint(RowCentre(next, 20)));
+			// Edge to edge: the next chunk's upper row is as wide as the previous one's lower row.
+			Near(previous.transform.TransformPoint(Row(previous, 0).First()), next.transform.TransformPoint(Row(next, 20).First()));
+			Near(previous.transform.TransformPoint(Row(previous, 0).Last()), next.transform.TransformPoint(Row(next, 20).Last()));
 			// The noise varies along a chunk, and the next one's first row has the previous one's last offsets.
 			Assert.NotEqual(RowCentre(previous, 0).y, RowCentre(previous, 20).y, 2);
 			Assert.Equal(RowCentre(previous, 0).x, RowCentre(next, 20).x, 4);

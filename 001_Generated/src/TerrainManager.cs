@@ -51,12 +51,14 @@ public class TerrainManager : MonoBehaviour
         }
     }
 
-    // |- The first chunk's upper end sits on the manager, each next one on the previous chunk's lower end
+    // |- The first chunk's upper end sits on the manager, each next one on the previous chunk's lower end,
+    // |- starting as wide as that one ends
     private void AddChunk()
     {
         Vector3 point = chunks.Count == 0 ? transform.position : chunks[chunks.Count - 1].lowerPoint;
+        Vector2 chunkThickness = chunks.Count == 0 ? thickness : new Vector2(chunks[chunks.Count - 1].thickness.y, thickness.y);
         GenerateTerrain chunk = Instantiate(chunkPrefab).GetComponent<GenerateTerrain>();
-        chunk.StartGeneration(thickness);
+        chunk.StartGeneration(chunkThickness);
         chunk.ConnectToPointUpper(point);
         chunk.GetComponent<TerrainFiller>().StartFill();
         chunks.Add(chunk);
