@@ -143,6 +143,8 @@ namespace UnityEngine
         internal bool inScene => !transform.root.gameObject.isPrefab && !destroyed;
         // The active objects of the loaded scene and those kept on load: the ones that run, are found and are hit.
         internal static IEnumerable<GameObject> live => SceneManager.objects.Where(g => g.activeInHierarchy && g.inScene);
+        // Awake runs at once only in an active object of the scene, and not while a scene loads.
+        bool awakesNow => activeInHierarchy && !SceneManager.loading && inScene;
 
         internal Component Attach(Component component)
         {
@@ -154,7 +156,7 @@ namespace UnityEngine
         public T AddComponent<T>() where T : Component, new()
         {
             var component = (T)Attach(new T());
-            if (activeInHierarchy && !SceneManager.loading && inScene)
+            if (awakesNow)
                 (component as MonoBehaviour)?.Send("Awake");
             return component;
         }
@@ -171,7 +173,7 @@ namespace UnityEngine
         // Awake for every behaviour of an active hierarchy that has not had it yet.
         internal void AwakeIfActive()
         {
-            if (!activeInHierarchy || SceneManager.loading || !inScene)
+            if (!awakesNow)
                 return;
             foreach (var behaviour in components.OfType<MonoBehaviour>().ToArray())
                 behaviour.Send("Awake");
