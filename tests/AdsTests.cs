@@ -71,14 +71,17 @@ public class AdsTests
 	}
 
 	[Fact]
-	public void AnAdNotReadyWithinTenRealSecondsIsDroppedWithoutPausing()
+	public void AnAdNotReadyWithinTenRealSecondsEndsAsFailedWithoutPausing()
 	{
 		ads.deathsPerAd = 1;
 		ads.basicPlacementId = "missing";
 		Death(restart: true);
-		Frames(630);
-		Assert.Equal(Running, State());
+		Frames(570);
 		Assert.Empty(Scenes.directorEvents);
+		// The graph still gets its completion event, so the game goes on.
+		Frames(60);
+		Assert.Equal(Running, State());
+		Assert.Equal(new[] { "RestartAdComplete" }, TakeEvents());
 		// The wait has ended: a placement that is ready now is not shown for that death.
 		ads.basicPlacementId = "video";
 		Frames(60);

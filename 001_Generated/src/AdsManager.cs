@@ -76,8 +76,8 @@ public class AdsManager : MonoBehaviour
         nextMenu = menu;
         nextRestart = restart;
 
-        // Polls in unscaled time for up to 10 s; on timeout it exits without firing any completion
-        // event.
+        // Polls in unscaled time for up to 10 s; on timeout it ends as a failed ad, so the completion
+        // events still fire.
         float startTime = Time.unscaledTime;
         while (!Monetization.IsReady(basicPlacementId))
         {
@@ -88,6 +88,7 @@ public class AdsManager : MonoBehaviour
             }
             else
             {
+                HandleShowResult(ShowResult.Failed);
                 yield break;
             }
         }
@@ -108,6 +109,10 @@ public class AdsManager : MonoBehaviour
             GameObject.FindGameObjectWithTag("Music").GetComponent<AudioSource>().Pause();
 
             placement.Show(options);
+        }
+        else
+        {
+            HandleShowResult(ShowResult.Failed);
         }
     }
     /// <summary>
