@@ -219,25 +219,34 @@ public class UnitsTests
 	}
 
 	[Fact]
-	public void NothingSubscribesWhileReInputIsNotReady()
+	public void NothingSubscribesWhileReInputIsNotReadySoALaterStartTriesAgain()
 	{
 		ReInput.Reset(false, 1);
-		var player = ReInput.players.GetPlayer(0);
 		var mapper = new InputMapper();
-		g.Add(new ReInput_ShutDownEvent());
-		g.Add(new ReInput_ControllerConnectedEvent());
-		OnMapper(new InputMapper_StartedEvent(), mapper);
-		g.Add(new Player_InputEvent_Unified { param_eventType = InputActionEventType.AxisNotZero });
-		g.Add(new Player_PlayerHelper_LastActiveControllerChangedEvent_Unified());
-		g.Add(new ReInput_ControllerHelper_LastActiveControllerChangedEvent_Unified());
+		var units = new Unit[]
+		{
+			g.Add(new ReInput_ShutDownEvent()), g.Add(new ReInput_ControllerConnectedEvent()), OnMapper(new InputMapper_StartedEvent(), mapper),
+			g.Add(new Player_InputEvent_Unified { param_eventType = InputActionEventType.AxisNotZero }),
+			g.Add(new Player_PlayerHelper_LastActiveControllerChangedEvent_Unified()), g.Add(new ReInput_ControllerHelper_LastActiveControllerChangedEvent_Unified()),
+		};
+		void RaiseAll()
+		{
+			var player = ReInput.players.GetPlayer(0);
+			ReInput.RaiseShutDown();
+			ReInput.RaiseControllerConnected(pad);
+			mapper.RaiseStarted(new InputMapper.StartedEventData());
+			player.RaiseInputEvent(UpdateLoopType.Update, InputActionEventType.AxisNotZero, 0, "Move");
+			player.controllers.RaiseLastActiveControllerChanged(pad);
+		}
 
 		g.Start();
-		ReInput.RaiseShutDown();
-		ReInput.RaiseControllerConnected(pad);
-		mapper.RaiseStarted(new InputMapper.StartedEventData());
-		player.RaiseInputEvent(UpdateLoopType.Update, InputActionEventType.AxisNotZero, 0, "Move");
-		player.controllers.RaiseLastActiveControllerChanged(pad);
-
+		RaiseAll();
 		Assert.Empty(g.fired);
+
+		// Rewired is ready by the time the graph starts again.
+		ReInput.Reset(true, 1);
+		g.Start();
+		RaiseAll();
+		Assert.Equal(units, FiredUnits());
 	}
 }

@@ -59,7 +59,9 @@ namespace Rewired.Integration.Bolt.Units
 			// The source is kept so StopListening detaches from the same object it attached to.
 			data.source = source;
 			data.handler = handler;
-			data.isListening = true;
+			// SubscribeEvent attaches nothing while the input system is not ready; the node then
+			// does not count as listening, so a later StartListening call tries again.
+			data.isListening = ReInput.isReady;
 		}
 
 		public override void StopListening(GraphStack stack)

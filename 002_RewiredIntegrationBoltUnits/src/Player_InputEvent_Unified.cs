@@ -94,7 +94,7 @@ namespace Rewired.Integration.Bolt.Units {
         Player _tempPlayer;
 
         protected override void SubscribeEvent(Action<InputActionEventData> handler, GraphReference reference) {
-            // Before Rewired is initialized nothing is subscribed and the node never fires.
+            // Before Rewired is initialized nothing is subscribed until a later start.
             if(!ReInput.isReady) return;
             
             if(option_usePlayerId) {

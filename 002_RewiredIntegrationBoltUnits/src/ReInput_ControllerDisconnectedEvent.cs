@@ -12,7 +12,7 @@ namespace Rewired.Integration.Bolt.Units
 	{
 		/// <summary>
 		/// Attaches to the global ControllerDisconnectedEvent. If the input system is not ready at
-		/// start, this node never fires.
+		/// start, nothing is attached until a later start.
 		/// </summary>
 		protected override void SubscribeEvent(Action<ControllerStatusChangedEventArgs> handler, GraphReference reference)
 		{

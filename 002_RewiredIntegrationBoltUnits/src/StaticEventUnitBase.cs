@@ -51,9 +51,9 @@ namespace Rewired.Integration.Bolt.Units
 			// The exact delegate is stored because unsubscribing needs the same instance that was
 			// added.
 			data.handler = handler;
-			// The flag is set even if SubscribeEvent returned early because the input system was
-			// not ready. In that case nothing is attached, yet the node counts as listening.
-			data.isListening = true;
+			// SubscribeEvent attaches nothing while the input system is not ready; the node then
+			// does not count as listening, so a later StartListening call tries again.
+			data.isListening = ReInput.isReady;
 		}
 
 		public override void StopListening(GraphStack stack)
@@ -121,7 +121,8 @@ namespace Rewired.Integration.Bolt.Units
 			SubscribeEvent(handler, reference);
 
 			data.handler = handler;
-			data.isListening = true;
+			// As above: listening only once the input system was ready to attach the handler.
+			data.isListening = ReInput.isReady;
 		}
 
 		public override void StopListening(GraphStack stack)
