@@ -188,6 +188,31 @@ public class UnitsTests
 		Assert.Same(pad, g.fired[3].flow.GetValue(any.output));
 	}
 
+	// Two instances of one graph share its units; stopping each instance detaches its own handler.
+	[Fact]
+	public void LastActiveControllerUnitsStopListeningForEachGraphInstance()
+	{
+		var graph = new FlowGraph();
+		var fired = 0;
+		var units = new IEventUnit[] { new Player_PlayerHelper_LastActiveControllerChangedEvent_Unified(), new ReInput_ControllerHelper_LastActiveControllerChangedEvent_Unified() };
+		foreach (var unit in units)
+		{
+			((Unit)unit).Define();
+			graph.Connect(unit.trigger, _ => fired++);
+		}
+		var instances = new[] { new GraphStack(graph), new GraphStack(graph) };
+
+		foreach (var instance in instances)
+			foreach (var unit in units) unit.StartListening(instance);
+		ReInput.players.GetPlayer(0).controllers.RaiseLastActiveControllerChanged(pad);
+		Assert.Equal(4, fired);
+
+		foreach (var instance in instances)
+			foreach (var unit in units) unit.StopListening(instance);
+		ReInput.players.GetPlayer(0).controllers.RaiseLastActiveControllerChanged(pad);
+		Assert.Equal(4, fired);
+	}
+
 	[Fact]
 	public void InputMapperUnitWithoutMapperStaysNotListeningSoALaterStartTriesAgain()
 	{

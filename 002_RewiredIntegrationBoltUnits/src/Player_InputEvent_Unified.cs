@@ -67,12 +67,12 @@ namespace Rewired.Integration.Bolt.Units {
             // existing connections survive switching modes.
             if(option_useActionId) {
                 // Input: actionId 
-                this.param_action = base.ValueInput<int>("actionId");
+                this.param_action = base.ValueInput<int>("action");
                 // set default value so it doesn't break connections
                 this.param_action.SetDefaultValue(0);
             } else {
                 // Input: action
-                this.param_action = base.ValueInput<string>("actionName");
+                this.param_action = base.ValueInput<string>("action");
                 // set default value so it doesn't break connections
                 this.param_action.SetDefaultValue(string.Empty);
             }
@@ -89,9 +89,10 @@ namespace Rewired.Integration.Bolt.Units {
 
         /// <summary>
         /// Remembered so UnsubscribeEvent removes the delegate from the same player it was added
-        /// to.
+        /// to; each graph instance's player is kept in _tempPlayers under its handler.
         /// </summary>
         Player _tempPlayer;
+        readonly Dictionary<Action<InputActionEventData>, Player> _tempPlayers = new Dictionary<Action<InputActionEventData>, Player>();
 
         protected override void SubscribeEvent(Action<InputActionEventData> handler, GraphReference reference) {
             // Before Rewired is initialized nothing is subscribed until a later start.
@@ -104,6 +105,7 @@ namespace Rewired.Integration.Bolt.Units {
             }
             // An unknown player id or an unconnected player gives no subscription and no error.
             if(_tempPlayer == null) return;
+            _tempPlayers[handler] = _tempPlayer;
 
             var eventType = this.param_eventType;
 
@@ -201,9 +203,11 @@ namespace Rewired.Integration.Bolt.Units {
             // If Rewired is no longer ready the removal is skipped.
             if(!ReInput.isReady) return;
             
+            _tempPlayers.TryGetValue(handler, out _tempPlayer);
             if(_tempPlayer != null) {
                 _tempPlayer.RemoveInputEventDelegate(handler);
             }
+            _tempPlayers.Remove(handler);
         }
 
         private static class ArgumentHelper {

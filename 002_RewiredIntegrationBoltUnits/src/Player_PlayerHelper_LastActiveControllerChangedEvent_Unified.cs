@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Ludiq;
 using Bolt;
 using Rewired;
@@ -61,9 +62,11 @@ namespace Rewired.Integration.Bolt.Units {
         Player _tempPlayer;
         /// <summary>
         /// The wrapping delegate is kept so the exact same instance can be removed on unsubscribe;
-        /// a new lambda would not match.
+        /// a new lambda would not match. Each graph instance's player and wrapper are kept in
+        /// __subscriptions under its handler.
         /// </summary>
         PlayerActiveControllerChangedDelegate __del;
+        readonly Dictionary<Action<EventData>, (Player, PlayerActiveControllerChangedDelegate)> __subscriptions = new Dictionary<Action<EventData>, (Player, PlayerActiveControllerChangedDelegate)>();
 
         protected override void SubscribeEvent(Action<EventData> handler, GraphReference reference) {
             if(!ReInput.isReady) return;
@@ -81,6 +84,7 @@ namespace Rewired.Integration.Bolt.Units {
             // An unknown id or null player leaves the node unsubscribed, with no error.
             _tempPlayer = option_usePlayerId ? ReInput.players.GetPlayer(Flow.FetchValue<int>(this.input_player, reference)) : Flow.FetchValue<Player>(this.input_player, reference);
             if(_tempPlayer != null) {
+                __subscriptions[handler] = (_tempPlayer, __del);
                 if(option_useControllerType) {
                     _tempPlayer.controllers.AddLastActiveControllerChangedDelegate(__del, Flow.FetchValue<ControllerType>(this.param_controllerType, reference));
                 } else {
@@ -92,9 +96,12 @@ namespace Rewired.Integration.Bolt.Units {
         protected override void UnsubscribeEvent(Action<EventData> handler) {
             if(!ReInput.isReady) return;
 
+            __subscriptions.TryGetValue(handler, out var subscription);
+            (_tempPlayer, __del) = subscription;
             if(_tempPlayer != null) {
                 _tempPlayer.controllers.RemoveLastActiveControllerChangedDelegate(__del);
             }
+            __subscriptions.Remove(handler);
 
             // Cleared even when no player was subscribed, so a later subscribe always starts from
             // a fresh delegate.

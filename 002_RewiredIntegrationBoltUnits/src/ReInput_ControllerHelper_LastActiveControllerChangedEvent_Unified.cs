@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Bolt;
 using Ludiq;
 
@@ -25,9 +26,10 @@ namespace Rewired.Integration.Bolt.Units
 
 		/// <summary>
 		/// Holds the wrapper delegate, because removal must pass the same instance that was added.
-		/// There is one field per node, not per graph instance.
+		/// Each graph instance's wrapper is kept in __dels under its handler.
 		/// </summary>
 		private ActiveControllerChangedDelegate __del;
+		private readonly Dictionary<Action<Controller>, ActiveControllerChangedDelegate> __dels = new Dictionary<Action<Controller>, ActiveControllerChangedDelegate>();
 
 		protected override void Definition()
 		{
@@ -54,6 +56,7 @@ namespace Rewired.Integration.Bolt.Units
 			{
 				handler(c);
 			};
+			__dels[handler] = __del;
 			
 			if (option_useControllerType)
 			{
@@ -73,9 +76,10 @@ namespace Rewired.Integration.Bolt.Units
 				return;
 			}
 
-			// Removes the stored wrapper, not the handler passed in. Clearing the field afterwards
-			// means a second removal passes null.
+			// Removes this graph instance's stored wrapper, not the handler passed in.
+			__dels.TryGetValue(handler, out __del);
 			ReInput.controllers.RemoveLastActiveControllerChangedDelegate(__del);
+			__dels.Remove(handler);
 			__del = null;
 		}
 	}
