@@ -4,7 +4,7 @@ using UnityEngine.Monetization;
 using UnityEngine.SceneManagement;
 using Xunit;
 
-// Job 7 of PLAN.md: AdsManager in scene 1, called as the GameDirector's graph calls it on a death.
+// AdsManager in scene 1, called as the GameDirector's graph calls it on a death.
 [Collection("Unity")]
 public class AdsTests
 {

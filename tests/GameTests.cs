@@ -4,7 +4,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
 
-// Jobs 1-3 of PLAN.md (Preload, Board, SimpleCameraFollow) through the example's scenes, run as the host runs them.
+// Preload, Board and SimpleCameraFollow through the example's scenes, run as the host runs them.
 [Collection("Unity")]
 public class GameTests
 {

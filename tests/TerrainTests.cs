@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
 
-// Jobs 4-6 of PLAN.md: GenerateTerrain, TerrainFiller and TerrainManager, in scene 1 as the game example
+// GenerateTerrain, TerrainFiller and TerrainManager, in scene 1 as the game example
 // builds it (chunks of 1 x 20 cells of 2.5 units, walls 2 high, thickness (20, 40), three chunks).
 [Collection("Unity")]
 public class TerrainTests : System.IDisposable

@@ -4,7 +4,7 @@ using Rewired;
 using Rewired.Integration.Bolt.Units;
 using Xunit;
 
-// Jobs 10-14 of PLAN.md through the Rewired event units, joined as the units example joins them.
+// The Rewired event units, joined as the units example joins them.
 [Collection("Rewired")]
 public class UnitsTests
 {

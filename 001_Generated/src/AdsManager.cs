@@ -96,9 +96,7 @@ public class AdsManager : MonoBehaviour
         ShowAdCallbacks options = new ShowAdCallbacks();
         options.finishCallback = HandleShowResult;
 
-        ShowAdPlacementContent placement = null;
-
-        placement = Monetization.GetPlacementContent(basicPlacementId) as ShowAdPlacementContent;
+        ShowAdPlacementContent placement = Monetization.GetPlacementContent(basicPlacementId) as ShowAdPlacementContent;
 
         if (placement != null)
         {

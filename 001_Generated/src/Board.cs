@@ -113,9 +113,9 @@ public class Board : MonoBehaviour
 
     private void Update()
     {
-        // Width of the steering band; with offset 0.1 on 1000 px, xVal is 800, and full turn is
+        // Width of the steering band; with offset 0.1 on 1000 px, steeringWidth is 800, and full turn is
         // reached 100 px from either edge.
-        float xVal = Screen.width - screenEndOffset * 2 * (Screen.width);
+        float steeringWidth = Screen.width - screenEndOffset * 2 * Screen.width;
         
             if (Input.GetMouseButtonDown(0))
             {
@@ -126,17 +126,15 @@ public class Board : MonoBehaviour
             if (Input.GetMouseButton(0))
             {
             
-                float sUPx = 0;
                 // |- Mobile Impl
                 if (Input.touchCount > 0)
-                 sUPx = Mathf.Clamp((Input.GetTouch(0).position.x - Screen.width / 2f) / (xVal) * 2, -1, 1);
+                 wishedOffset = Mathf.Clamp((Input.GetTouch(0).position.x - Screen.width / 2f) / steeringWidth * 2, -1, 1);
                 
                     
                 
                 // |- PC Impl
                 else
-                 sUPx = Mathf.Clamp((Input.mousePosition.x - Screen.width / 2f) / (xVal) * 2, -1, 1);
-                wishedOffset = sUPx;
+                 wishedOffset = Mathf.Clamp((Input.mousePosition.x - Screen.width / 2f) / steeringWidth * 2, -1, 1);
                    
 
                      

@@ -63,7 +63,7 @@ public class GenerateTerrain : MonoBehaviour
     /// </summary>
     public float GetThickness(int z)
     {
-        float t = (float) z / (float) size.y;
+        float t = (float) z / size.y;
 
         if (t <= .2f)
         {
@@ -191,25 +191,24 @@ public class GenerateTerrain : MonoBehaviour
 
 
         int i = 0;
-        int j3 = 0;
+        int triangleIndex = 0;
         float offsetY = 0;
         float offsetX = 0;
-        float tempOffset = 0;
         float currThick = thickness.y;
         // |- Creation of the main mesh and walls
         for (int j = 0; j <= size.y; j++)
         {
             // Sampling at size.y - j + jOffset reverses the row order. Because jOffset grows by
             // size.y per chunk, noise stays continuous across chunk borders.
-            offsetX = Mathf.PerlinNoise((float)(size.y - j + jOffset) / (float)size.y * offsetScale, yPerlCoord) * maxOffsetSize - maxOffsetSize / 2;
-            offsetY = Mathf.PerlinNoise(xPerlCoord, ((float)(size.y - j + jOffset) / (float)size.y) * heightScale) * maxNoiseHeight - maxNoiseHeight / 2;
+            offsetX = Mathf.PerlinNoise((float)(size.y - j + jOffset) / size.y * offsetScale, yPerlCoord) * maxOffsetSize - maxOffsetSize / 2;
+            offsetY = Mathf.PerlinNoise(xPerlCoord, ((float)(size.y - j + jOffset) / size.y) * heightScale) * maxNoiseHeight - maxNoiseHeight / 2;
             
             currThick = GetThickness(j);
             for (int k = 0; k <= size.x; k++)
             {
                 // Each row is centred on its noise offsetX, and z runs from -size.y * cellSize.y
                 // up to 0.
-                vertices[i] = new Vector3(k * currThick + offsetX - (size.x / 2f) * currThick, offsetY + tempOffset, j * cellSize.y - (size.y * cellSize.y));
+                vertices[i] = new Vector3(k * currThick + offsetX - (size.x / 2f) * currThick, offsetY, j * cellSize.y - (size.y * cellSize.y));
                 uv[i] = new Vector2((float)k / size.x, (float)j / size.y);
                 if (k == 0)
                 {
@@ -253,34 +252,34 @@ public class GenerateTerrain : MonoBehaviour
             {
                 // Two triangles per cell; the wall index order is reversed between sides so both
                 // faces point outward.
-                triangles[j3] = j * (size.x + 1) + k;
-                triangles[j3 + 1] = triangles[j3 + 4] = (j + 1) * (size.x + 1) + k;
-                triangles[j3 + 2] = triangles[j3 + 3] = j * (size.x + 1) + k + 1;
-                triangles[j3 + 5] = (j + 1) * (size.x + 1) + k + 1;
+                triangles[triangleIndex] = j * (size.x + 1) + k;
+                triangles[triangleIndex + 1] = triangles[triangleIndex + 4] = (j + 1) * (size.x + 1) + k;
+                triangles[triangleIndex + 2] = triangles[triangleIndex + 3] = j * (size.x + 1) + k + 1;
+                triangles[triangleIndex + 5] = (j + 1) * (size.x + 1) + k + 1;
 
-                j3 += 6;
+                triangleIndex += 6;
             }
         }
 
         
-        j3 = 0;
+        triangleIndex = 0;
 
         // |- Creation of the walls' triangles
         for (int j = 0; j < size.y; j++)
         {
             int a = 2 * j;
 
-            trianglesLeft[j3] = a;
-            trianglesLeft[j3 + 1] = trianglesLeft[j3 + 4] = a + 2;
-            trianglesLeft[j3 + 2] = trianglesLeft[j3 + 3] = a + 1;
-            trianglesLeft[j3 + 5] = a + 3;
+            trianglesLeft[triangleIndex] = a;
+            trianglesLeft[triangleIndex + 1] = trianglesLeft[triangleIndex + 4] = a + 2;
+            trianglesLeft[triangleIndex + 2] = trianglesLeft[triangleIndex + 3] = a + 1;
+            trianglesLeft[triangleIndex + 5] = a + 3;
 
-            trianglesRight[j3] = a;
-            trianglesRight[j3 + 1] = trianglesRight[j3 + 4] = a + 1;
-            trianglesRight[j3 + 2] = trianglesRight[j3 + 3] = a + 2;
-            trianglesRight[j3 + 5] = a + 3;
+            trianglesRight[triangleIndex] = a;
+            trianglesRight[triangleIndex + 1] = trianglesRight[triangleIndex + 4] = a + 1;
+            trianglesRight[triangleIndex + 2] = trianglesRight[triangleIndex + 3] = a + 2;
+            trianglesRight[triangleIndex + 5] = a + 3;
 
-            j3 += 6;
+            triangleIndex += 6;
         }
 
         //Comment if you don't want rotated terrain
@@ -299,7 +298,7 @@ public class GenerateTerrain : MonoBehaviour
     void UpdatePoints()
     {
         upperPoint = basePosition + transform.rotation * baseUpperPoint;
-        // The offset from the upper point to the lower one, not a position.
+        // Where the lower end lies once the upper end sits on basePosition.
         lowerPoint = basePosition + transform.rotation * baseLowerPoint - transform.rotation * baseUpperPoint;
     }
 

@@ -72,16 +72,16 @@ public class TerrainFiller : MonoBehaviour
             {
                 
                 
-                float f = Random.Range(0f, 1f);
+                float roll = Random.Range(0f, 1f);
 
                 // One roll per slot: below treeChance spawns a tree, the next rockChance spawns a
                 // rock. With 0.1 and 0.05, that is 10% trees and 5% rocks.
-                if (f<treeChance)
+                if (roll<treeChance)
                 {
                     SpawnTree(j, i);
                     
                 }
-                else if (f<rockChance + treeChance)
+                else if (roll<rockChance + treeChance)
                 {
                     SpawnRock(j, i);
                 }
