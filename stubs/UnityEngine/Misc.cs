@@ -69,8 +69,7 @@ namespace UnityEngine
 
 namespace UnityEngine.Scripting
 {
-    // Allowed more than once: several partial declarations of one generated class carry it.
-    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+    [AttributeUsage(AttributeTargets.All)]
     public sealed class PreserveAttribute : Attribute
     {
     }

@@ -1,6 +1,5 @@
 namespace Ludiq.Generated.Aot
 {
-    [UnityEngine.Scripting.Preserve]
     public partial class AotStubs
     {
         /// <summary>

@@ -643,7 +643,7 @@ namespace Ludiq.Generated.Aot
             // is a property.
             InstancePropertyAccessor<UnityEngine.Behaviour, System.Boolean> i0 = new InstancePropertyAccessor<UnityEngine.Behaviour, System.Boolean>(null);
             i0.GetValue(x);
-            i0.SetValue(x, (System.Boolean)false);
+            i0.SetValue(x, false);
         }
         [Preserve]
         public static void PlayerSkinData_gameObject()

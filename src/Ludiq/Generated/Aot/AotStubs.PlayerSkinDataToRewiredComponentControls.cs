@@ -680,8 +680,8 @@ public partial class AotStubs
 	}
 
 	/// <summary>
-	/// Only the equality stub is present for CustomController. Its body matches the other
-	/// op_Equality stubs.
+	/// CustomController's truth test and inequality stubs stand in
+	/// AotStubs.RewiredComponentControlsAndData.cs. Its body matches the other op_Equality stubs.
 	/// </summary>
 	[Preserve]
 	public static void Rewired_ComponentControls_CustomController_op_Equality()

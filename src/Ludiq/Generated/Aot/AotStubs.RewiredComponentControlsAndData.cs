@@ -23,10 +23,10 @@ namespace Ludiq.Generated.Aot
             // name. The operator referenced here is the one declared on UnityEngine.Object with
             // that parameter type, so the name only labels which component the stub covers.
             UnityEngine.Object arg0 = null;
-            // Casting through UnityEngine.Object selects Unity's implicit bool operator. That
+            // The bool cast selects Unity's implicit bool operator. That
             // operator gives false for null and for destroyed objects, so test is false here. The
             // value is discarded because the line only has to reference the operator.
-            var test = (bool)(UnityEngine.Object)arg0;
+            var test = (bool)arg0;
             // An ahead-of-time compiler only emits code for closed generic types that appear in
             // compiled code. Naming StaticFunctionInvoker<UnityEngine.Object, bool> here makes
             // that instantiation exist in the build, since it cannot be created on demand at
@@ -81,7 +81,7 @@ namespace Ludiq.Generated.Aot
         public static void Rewired_ComponentControls_CustomControllerControl_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            var test = (bool)(UnityEngine.Object)arg0;
+            var test = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -117,7 +117,7 @@ namespace Ludiq.Generated.Aot
         public static void Rewired_ComponentControls_Effects_RotateAroundAxis_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            var test = (bool)(UnityEngine.Object)arg0;
+            var test = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -149,7 +149,7 @@ namespace Ludiq.Generated.Aot
         public static void Rewired_ComponentControls_Effects_TouchInteractableTransitioner_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            var test = (bool)(UnityEngine.Object)arg0;
+            var test = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -181,7 +181,7 @@ namespace Ludiq.Generated.Aot
         public static void Rewired_ComponentControls_Effects_TouchJoystickAngleIndicator_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            var test = (bool)(UnityEngine.Object)arg0;
+            var test = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -213,7 +213,7 @@ namespace Ludiq.Generated.Aot
         public static void Rewired_ComponentControls_Effects_TouchJoystickRadialIndicator_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            var test = (bool)(UnityEngine.Object)arg0;
+            var test = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -245,7 +245,7 @@ namespace Ludiq.Generated.Aot
         public static void Rewired_ComponentControls_TiltControl_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            var test = (bool)(UnityEngine.Object)arg0;
+            var test = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -277,7 +277,7 @@ namespace Ludiq.Generated.Aot
         public static void Rewired_ComponentControls_TouchButton_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            var test = (bool)(UnityEngine.Object)arg0;
+            var test = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -309,7 +309,7 @@ namespace Ludiq.Generated.Aot
         public static void Rewired_ComponentControls_TouchControl_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            var test = (bool)(UnityEngine.Object)arg0;
+            var test = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -341,7 +341,7 @@ namespace Ludiq.Generated.Aot
         public static void Rewired_ComponentControls_TouchController_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            var test = (bool)(UnityEngine.Object)arg0;
+            var test = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -373,7 +373,7 @@ namespace Ludiq.Generated.Aot
         public static void Rewired_ComponentControls_TouchInteractable_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            var test = (bool)(UnityEngine.Object)arg0;
+            var test = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -405,7 +405,7 @@ namespace Ludiq.Generated.Aot
         public static void Rewired_ComponentControls_TouchJoystick_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            var test = (bool)(UnityEngine.Object)arg0;
+            var test = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -437,7 +437,7 @@ namespace Ludiq.Generated.Aot
         public static void Rewired_ComponentControls_TouchPad_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            var test = (bool)(UnityEngine.Object)arg0;
+            var test = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -469,7 +469,7 @@ namespace Ludiq.Generated.Aot
         public static void Rewired_ComponentControls_TouchRegion_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            var test = (bool)(UnityEngine.Object)arg0;
+            var test = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -506,7 +506,7 @@ namespace Ludiq.Generated.Aot
         public static void Rewired_Components_PlayerController_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            var test = (bool)(UnityEngine.Object)arg0;
+            var test = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -538,7 +538,7 @@ namespace Ludiq.Generated.Aot
         public static void Rewired_Components_PlayerMouse_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            var test = (bool)(UnityEngine.Object)arg0;
+            var test = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -570,7 +570,7 @@ namespace Ludiq.Generated.Aot
         public static void Rewired_Data_ControllerDataFiles_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            var test = (bool)(UnityEngine.Object)arg0;
+            var test = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -602,7 +602,7 @@ namespace Ludiq.Generated.Aot
         public static void Rewired_Data_EditorPlatformData_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            var test = (bool)(UnityEngine.Object)arg0;
+            var test = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -634,7 +634,7 @@ namespace Ludiq.Generated.Aot
         public static void Rewired_Data_EditorSettings_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            var test = (bool)(UnityEngine.Object)arg0;
+            var test = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);

@@ -37,7 +37,7 @@ namespace Ludiq.Generated.Aot
         }
 
         /// <summary>
-        /// [Preserve] keeps the stub itself through managed code stripping. Nothing shown calls
+        /// [Preserve] keeps the stub itself through managed code stripping. Nothing calls
         /// these methods, so without the attribute a stub and the references inside it could be
         /// removed together.
         /// </summary>

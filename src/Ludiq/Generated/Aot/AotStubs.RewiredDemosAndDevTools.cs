@@ -35,13 +35,13 @@ namespace Ludiq.Generated.Aot
 			// type is what makes an ahead-of-time build emit code for it. If it is changed,
 			// scripts calling the operator through reflection may find no compiled code on
 			// platforms without runtime compilation.
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			// This call exists so the compiler keeps the two-argument Invoke path for this closed
 			// type. The method body is there to be compiled, and its result is discarded.
-			m0.Invoke(null, a, b);
+			invoker.Invoke(null, a, b);
 			// Both Invoke overloads are named so that each gets compiled for this generic shape.
 			// Keep the pair even though the argument counts do not match the operator.
-			m0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -61,12 +61,12 @@ namespace Ludiq.Generated.Aot
 
 			// This is a one-argument shape, Object to Boolean, separate from the two-operand one
 			// above. A single operand has its own generic instantiation, so it needs its own stub.
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			// The one-argument overload is referenced here so it is compiled for the
 			// Object-to-Boolean shape.
-			m0.Invoke(null, a);
+			invoker.Invoke(null, a);
 			// The parameterless overload is kept alongside the typed one, as in the equality stub.
-			m0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -87,9 +87,9 @@ namespace Ludiq.Generated.Aot
 
 			// This is the same generic shape as the equality stub. Each operator is still listed
 			// separately so that every named member has a matching preserved entry.
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -107,9 +107,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a == b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -122,9 +122,9 @@ namespace Ludiq.Generated.Aot
 			_ = (System.Boolean)a;
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -136,9 +136,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a != b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -154,9 +154,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a == b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -167,9 +167,9 @@ namespace Ludiq.Generated.Aot
 			_ = (System.Boolean)a;
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -181,9 +181,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a != b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -199,9 +199,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a == b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -212,9 +212,9 @@ namespace Ludiq.Generated.Aot
 			_ = (System.Boolean)a;
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -226,9 +226,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a != b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -240,9 +240,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a == b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -253,9 +253,9 @@ namespace Ludiq.Generated.Aot
 			_ = (System.Boolean)a;
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -267,9 +267,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a != b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -281,9 +281,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a == b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -294,9 +294,9 @@ namespace Ludiq.Generated.Aot
 			_ = (System.Boolean)a;
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -308,9 +308,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a != b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -322,9 +322,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a == b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -335,9 +335,9 @@ namespace Ludiq.Generated.Aot
 			_ = (System.Boolean)a;
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -349,9 +349,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a != b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -363,9 +363,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a == b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -376,9 +376,9 @@ namespace Ludiq.Generated.Aot
 			_ = (System.Boolean)a;
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -390,9 +390,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a != b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -404,9 +404,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a == b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -417,9 +417,9 @@ namespace Ludiq.Generated.Aot
 			_ = (System.Boolean)a;
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -431,9 +431,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a != b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -445,9 +445,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a == b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -458,9 +458,9 @@ namespace Ludiq.Generated.Aot
 			_ = (System.Boolean)a;
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -472,9 +472,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a != b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -486,9 +486,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a == b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -499,9 +499,9 @@ namespace Ludiq.Generated.Aot
 			_ = (System.Boolean)a;
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -513,9 +513,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a != b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -527,9 +527,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a == b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -540,9 +540,9 @@ namespace Ludiq.Generated.Aot
 			_ = (System.Boolean)a;
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -554,9 +554,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a != b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -568,9 +568,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a == b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -581,9 +581,9 @@ namespace Ludiq.Generated.Aot
 			_ = (System.Boolean)a;
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -595,9 +595,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a != b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -609,9 +609,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a == b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -622,9 +622,9 @@ namespace Ludiq.Generated.Aot
 			_ = (System.Boolean)a;
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -636,9 +636,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a != b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -650,9 +650,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a == b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -663,9 +663,9 @@ namespace Ludiq.Generated.Aot
 			_ = (System.Boolean)a;
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -677,9 +677,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a != b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -695,9 +695,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a == b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -708,9 +708,9 @@ namespace Ludiq.Generated.Aot
 			_ = (System.Boolean)a;
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -722,9 +722,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a != b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -736,9 +736,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a == b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -749,9 +749,9 @@ namespace Ludiq.Generated.Aot
 			_ = (System.Boolean)a;
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -763,9 +763,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a != b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -777,9 +777,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a == b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -790,9 +790,9 @@ namespace Ludiq.Generated.Aot
 			_ = (System.Boolean)a;
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -804,14 +804,14 @@ namespace Ludiq.Generated.Aot
 			_ = (a != b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
-		/// This component has only its equality stub here. Its truth test and inequality stubs are
-		/// separate members of this partial class.
+		/// This component's truth test and inequality stubs stand in
+		/// AotStubs.RewiredToolsToRootMotionDemos.cs.
 		/// </summary>
 		[Preserve]
 		public static void Rewired_Dev_Tools_OSXJoystickElementIdentifier_op_Equality()
@@ -822,9 +822,9 @@ namespace Ludiq.Generated.Aot
 			_ = (a == b);
 			
 
-			var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			m0.Invoke(null, a, b);
-			m0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 	}
 }

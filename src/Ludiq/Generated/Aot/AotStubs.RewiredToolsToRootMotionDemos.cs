@@ -729,8 +729,8 @@ namespace Ludiq.Generated.Aot
 		#region RootMotion.Demos.AnimatorController3rdPersonIK
 
 		/// <summary>
-		/// This type has only an equality stub in this region. Its shape matches the other equality
-		/// stubs.
+		/// This type's truth test and inequality stubs stand in AotStubs.RootMotionDemosAToF.cs. Its
+		/// shape matches the other equality stubs.
 		/// </summary>
 		[Preserve]
 		public static void RootMotion_Demos_AnimatorController3rdPersonIK_op_Equality()

@@ -15,21 +15,21 @@ namespace Ludiq.Generated.Aot
 		// The operand is typed as UnityEngine.Object rather than the demo component. The truth
 		// test is declared on that base type and inherited, so one instantiation covers every
 		// derived component.
-		UnityEngine.Object who = default;
+		UnityEngine.Object x = default;
 		// This is Unity's overloaded implicit bool conversion, not a reference check. It returns
 		// false for null and for destroyed engine objects. With the default null here it yields
 		// false if the line ever runs.
-		var value = (bool)who;
+		var value = (bool)x;
 		// Constructing the invoker with these exact type arguments makes the closed generic type
 		// exist in ahead-of-time code. The null argument is never used for anything in this stub.
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		// Both Invoke overloads are referenced so that each one's body for this instantiation is
 		// compiled. Removing either call can leave that overload missing at runtime on platforms
 		// without just-in-time compilation.
-		invoke.Invoke(null, who);
+		invoker.Invoke(null, x);
 		// The parameterless overload is kept next to the two-argument one for the same reason. The
 		// stub depends on the reference being present, not on what the call returns.
-		invoke.Invoke(null);
+		invoker.Invoke(null);
 	}
 	/// <summary>
 	/// This mirrors the truth-test stub above, but covers Unity's inequality operator as inherited
@@ -46,12 +46,12 @@ namespace Ludiq.Generated.Aot
 		var value = x != y;
 		// The three type arguments must match the operator signature of two Objects returning
 		// bool. A different signature needs its own instantiation.
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		// This references the typed two-argument overload of the invoker.
-		invoke.Invoke(null, x, y);
+		invoker.Invoke(null, x, y);
 		// This references the parameterless overload. Keep both calls together with the
 		// construction above.
-		invoke.Invoke(null);
+		invoker.Invoke(null);
 	}
 	/// <summary>
 	/// This covers equality for this demo component. The same pattern repeats for each component
@@ -65,10 +65,10 @@ namespace Ludiq.Generated.Aot
 		// give true.
 		var value = x == y;
 		// The closed type matches the inequality stub's invoker. Repeating it per component keeps
-		// each stub self-contained for the generator.
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		// each stub self-contained.
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	/// <summary>
 	/// This truth-test stub has the same shape as the first one. The cast and invoker pair must
@@ -77,13 +77,13 @@ namespace Ludiq.Generated.Aot
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_ApplicationQuit_op_Implicit()
 	{
-		UnityEngine.Object who = default;
+		UnityEngine.Object x = default;
 		// For a null or destroyed object this yields false. Graphs use it as the "is this object
 		// alive" check.
-		var value = (bool)who;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, who);
-		invoke.Invoke(null);
+		var value = (bool)x;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x);
+		invoker.Invoke(null);
 	}
 	/// <summary>
 	/// This inequality stub has the same shape as the earlier one. Do not merge it into a shared
@@ -94,9 +94,9 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x != y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	/// <summary>
 	/// Each component gets the same three stubs: equality, truth test and inequality.
@@ -107,27 +107,27 @@ namespace Ludiq.Generated.Aot
 		UnityEngine.Object x = default, y = default;
 		// Two default nulls compare equal under Unity's operator.
 		var value = x == y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_BendGoal_op_Implicit()
 	{
-		UnityEngine.Object who = default;
-		var value = (bool)who;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, who);
-		invoke.Invoke(null);
+		UnityEngine.Object x = default;
+		var value = (bool)x;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_BendGoal_op_Inequality()
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x != y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	/// <summary>
 	/// The method name carries the component's name, but the operand type is the shared engine base
@@ -138,27 +138,27 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x == y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_BipedIKvsAnimatorIK_op_Implicit()
 	{
-		UnityEngine.Object who = default;
-		var value = (bool)who;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, who);
-		invoke.Invoke(null);
+		UnityEngine.Object x = default;
+		var value = (bool)x;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_BipedIKvsAnimatorIK_op_Inequality()
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x != y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	/// <summary>
 	/// This base component is preserved as well, so graphs that hold a reference to the base type
@@ -169,27 +169,27 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x == y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_CharacterAnimationBase_op_Implicit()
 	{
-		UnityEngine.Object who = default;
-		var value = (bool)who;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, who);
-		invoke.Invoke(null);
+		UnityEngine.Object x = default;
+		var value = (bool)x;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_CharacterAnimationBase_op_Inequality()
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x != y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	/// <summary>
 	/// The stubs follow the same three-operator pattern.
@@ -199,27 +199,27 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x == y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_CharacterAnimationSimple_op_Implicit()
 	{
-		UnityEngine.Object who = default;
-		var value = (bool)who;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, who);
-		invoke.Invoke(null);
+		UnityEngine.Object x = default;
+		var value = (bool)x;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_CharacterAnimationSimple_op_Inequality()
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x != y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	/// <summary>
 	/// The stubs follow the same three-operator pattern.
@@ -229,27 +229,27 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x == y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_CharacterAnimationThirdPerson_op_Implicit()
 	{
-		UnityEngine.Object who = default;
-		var value = (bool)who;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, who);
-		invoke.Invoke(null);
+		UnityEngine.Object x = default;
+		var value = (bool)x;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_CharacterAnimationThirdPerson_op_Inequality()
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x != y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	/// <summary>
 	/// The stubs follow the same three-operator pattern.
@@ -259,27 +259,27 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x == y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_CharacterAnimationThirdPersonIK_op_Implicit()
 	{
-		UnityEngine.Object who = default;
-		var value = (bool)who;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, who);
-		invoke.Invoke(null);
+		UnityEngine.Object x = default;
+		var value = (bool)x;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_CharacterAnimationThirdPersonIK_op_Inequality()
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x != y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	/// <summary>
 	/// This base type's stubs are needed even when only derived components appear in graphs.
@@ -289,27 +289,27 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x == y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_CharacterBase_op_Implicit()
 	{
-		UnityEngine.Object who = default;
-		var value = (bool)who;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, who);
-		invoke.Invoke(null);
+		UnityEngine.Object x = default;
+		var value = (bool)x;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_CharacterBase_op_Inequality()
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x != y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	/// <summary>
 	/// The stubs follow the same three-operator pattern.
@@ -319,27 +319,27 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x == y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_CharacterController3rdPerson_op_Implicit()
 	{
-		UnityEngine.Object who = default;
-		var value = (bool)who;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, who);
-		invoke.Invoke(null);
+		UnityEngine.Object x = default;
+		var value = (bool)x;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_CharacterController3rdPerson_op_Inequality()
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x != y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	/// <summary>
 	/// The stubs follow the same three-operator pattern.
@@ -349,27 +349,27 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x == y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_CharacterThirdPerson_op_Implicit()
 	{
-		UnityEngine.Object who = default;
-		var value = (bool)who;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, who);
-		invoke.Invoke(null);
+		UnityEngine.Object x = default;
+		var value = (bool)x;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_CharacterThirdPerson_op_Inequality()
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x != y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	/// <summary>
 	/// The stubs follow the same three-operator pattern.
@@ -379,27 +379,27 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x == y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_EffectorOffset_op_Implicit()
 	{
-		UnityEngine.Object who = default;
-		var value = (bool)who;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, who);
-		invoke.Invoke(null);
+		UnityEngine.Object x = default;
+		var value = (bool)x;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_EffectorOffset_op_Inequality()
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x != y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	/// <summary>
 	/// The stubs follow the same three-operator pattern.
@@ -409,27 +409,27 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x == y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_ExplosionDemo_op_Implicit()
 	{
-		UnityEngine.Object who = default;
-		var value = (bool)who;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, who);
-		invoke.Invoke(null);
+		UnityEngine.Object x = default;
+		var value = (bool)x;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_ExplosionDemo_op_Inequality()
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x != y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	/// <summary>
 	/// The stubs follow the same three-operator pattern.
@@ -439,27 +439,27 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x == y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_FBBIKSettings_op_Implicit()
 	{
-		UnityEngine.Object who = default;
-		var value = (bool)who;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, who);
-		invoke.Invoke(null);
+		UnityEngine.Object x = default;
+		var value = (bool)x;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_FBBIKSettings_op_Inequality()
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x != y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	/// <summary>
 	/// The stubs follow the same three-operator pattern.
@@ -469,27 +469,27 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x == y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_FBIKBendGoal_op_Implicit()
 	{
-		UnityEngine.Object who = default;
-		var value = (bool)who;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, who);
-		invoke.Invoke(null);
+		UnityEngine.Object x = default;
+		var value = (bool)x;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_FBIKBendGoal_op_Inequality()
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x != y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	/// <summary>
 	/// The stubs follow the same three-operator pattern.
@@ -499,27 +499,27 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x == y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_FBIKBoxing_op_Implicit()
 	{
-		UnityEngine.Object who = default;
-		var value = (bool)who;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, who);
-		invoke.Invoke(null);
+		UnityEngine.Object x = default;
+		var value = (bool)x;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_FBIKBoxing_op_Inequality()
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x != y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	/// <summary>
 	/// The stubs follow the same three-operator pattern.
@@ -529,27 +529,27 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x == y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_FBIKHandsOnProp_op_Implicit()
 	{
-		UnityEngine.Object who = default;
-		var value = (bool)who;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, who);
-		invoke.Invoke(null);
+		UnityEngine.Object x = default;
+		var value = (bool)x;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_FBIKHandsOnProp_op_Inequality()
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x != y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	/// <summary>
 	/// The stubs follow the same three-operator pattern.
@@ -559,58 +559,57 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x == y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_FPSAiming_op_Implicit()
 	{
-		UnityEngine.Object who = default;
-		var value = (bool)who;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, who);
-		invoke.Invoke(null);
+		UnityEngine.Object x = default;
+		var value = (bool)x;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_FPSAiming_op_Inequality()
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x != y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	/// <summary>
-	/// This is the last component group. It keeps the same three stubs, and each keeps its
-	/// attribute.
+	/// FPSCharacter keeps the same three stubs, and each keeps its attribute.
 	/// </summary>
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_FPSCharacter_op_Equality()
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x == y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_FPSCharacter_op_Implicit()
 	{
-		UnityEngine.Object who = default;
-		var value = (bool)who;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, who);
-		invoke.Invoke(null);
+		UnityEngine.Object x = default;
+		var value = (bool)x;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void RootMotion_Demos_FPSCharacter_op_Inequality()
 	{
 		UnityEngine.Object x = default, y = default;
 		var value = x != y;
-		var invoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoke.Invoke(null, x, y);
-		invoke.Invoke(null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, x, y);
+		invoker.Invoke(null);
 	}
 	}
 }

@@ -676,7 +676,7 @@ namespace Ludiq.Generated.Aot
         }
 
         /// <summary>
-        /// PickUpSphere group, the last of the set. A new component would follow this same
+        /// PickUpSphere group. A new component would follow this same
         /// three-stub pattern.
         /// </summary>
         [Preserve]

@@ -25,13 +25,13 @@ namespace Ludiq.Generated.Aot
             // IL2CPP emit native code for that exact instantiation, which cannot be built later on
             // platforms without runtime code generation. The type arguments must match the
             // operator's shape: one UnityEngine.Object in, bool out.
-            StaticFunctionInvoker<UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // Calling Invoke with a typed argument references that overload on this instantiation,
             // so the linker keeps it.
-            genericVirtualMethodInvoker.Invoke(null, operand);
+            invoker.Invoke(null, operand);
             // The argument-free Invoke is a separate overload of the same instantiation. Calling
             // it as well keeps it from being stripped independently of the typed one.
-            genericVirtualMethodInvoker.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -52,11 +52,11 @@ namespace Ludiq.Generated.Aot
             // Two parameters plus a bool result make this a different closed generic type from the
             // one-parameter truth-test invoker, so it needs its own stub. The argument order, left
             // then right, must match the operator's signature.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // The two-argument Invoke is the overload used for binary operators. Referencing it
             // here keeps it in the build for this instantiation.
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -73,9 +73,9 @@ namespace Ludiq.Generated.Aot
             // name. This line therefore references the same UnityEngine.Object equality operator
             // that every other equality stub references.
             bool result = (left == right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -87,9 +87,9 @@ namespace Ludiq.Generated.Aot
         {
             UnityEngine.Object operand = null;
             bool result = ((bool)operand);
-            StaticFunctionInvoker<UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, operand);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -103,9 +103,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left != right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -119,9 +119,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left == right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -133,9 +133,9 @@ namespace Ludiq.Generated.Aot
         {
             UnityEngine.Object operand = null;
             bool result = ((bool)operand);
-            StaticFunctionInvoker<UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, operand);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -148,9 +148,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left != right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -163,9 +163,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left == right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -177,9 +177,9 @@ namespace Ludiq.Generated.Aot
         {
             UnityEngine.Object operand = null;
             bool result = ((bool)operand);
-            StaticFunctionInvoker<UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, operand);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -191,9 +191,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left != right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -205,9 +205,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left == right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -218,9 +218,9 @@ namespace Ludiq.Generated.Aot
         {
             UnityEngine.Object operand = null;
             bool result = ((bool)operand);
-            StaticFunctionInvoker<UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, operand);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -232,9 +232,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left != right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -246,9 +246,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left == right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -259,9 +259,9 @@ namespace Ludiq.Generated.Aot
         {
             UnityEngine.Object operand = null;
             bool result = ((bool)operand);
-            StaticFunctionInvoker<UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, operand);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -273,9 +273,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left != right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -287,9 +287,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left == right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -300,9 +300,9 @@ namespace Ludiq.Generated.Aot
         {
             UnityEngine.Object operand = null;
             bool result = ((bool)operand);
-            StaticFunctionInvoker<UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, operand);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -314,9 +314,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left != right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -328,9 +328,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left == right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -341,9 +341,9 @@ namespace Ludiq.Generated.Aot
         {
             UnityEngine.Object operand = null;
             bool result = ((bool)operand);
-            StaticFunctionInvoker<UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, operand);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -355,9 +355,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left != right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -369,9 +369,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left == right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -382,9 +382,9 @@ namespace Ludiq.Generated.Aot
         {
             UnityEngine.Object operand = null;
             bool result = ((bool)operand);
-            StaticFunctionInvoker<UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, operand);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -396,9 +396,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left != right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -412,9 +412,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left == right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -425,9 +425,9 @@ namespace Ludiq.Generated.Aot
         {
             UnityEngine.Object operand = null;
             bool result = ((bool)operand);
-            StaticFunctionInvoker<UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, operand);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -439,9 +439,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left != right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -453,9 +453,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left == right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -466,9 +466,9 @@ namespace Ludiq.Generated.Aot
         {
             UnityEngine.Object operand = null;
             bool result = ((bool)operand);
-            StaticFunctionInvoker<UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, operand);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -480,9 +480,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left != right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -494,9 +494,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left == right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -507,9 +507,9 @@ namespace Ludiq.Generated.Aot
         {
             UnityEngine.Object operand = null;
             bool result = ((bool)operand);
-            StaticFunctionInvoker<UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, operand);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -521,9 +521,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left != right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -535,9 +535,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left == right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -548,9 +548,9 @@ namespace Ludiq.Generated.Aot
         {
             UnityEngine.Object operand = null;
             bool result = ((bool)operand);
-            StaticFunctionInvoker<UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, operand);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -562,9 +562,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left != right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -577,9 +577,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left == right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -590,9 +590,9 @@ namespace Ludiq.Generated.Aot
         {
             UnityEngine.Object operand = null;
             bool result = ((bool)operand);
-            StaticFunctionInvoker<UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, operand);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -604,9 +604,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left != right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -619,9 +619,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left == right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -632,9 +632,9 @@ namespace Ludiq.Generated.Aot
         {
             UnityEngine.Object operand = null;
             bool result = ((bool)operand);
-            StaticFunctionInvoker<UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, operand);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -646,9 +646,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left != right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -660,9 +660,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left == right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -673,9 +673,9 @@ namespace Ludiq.Generated.Aot
         {
             UnityEngine.Object operand = null;
             bool result = ((bool)operand);
-            StaticFunctionInvoker<UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, operand);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -687,9 +687,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left != right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -702,9 +702,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left == right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -715,9 +715,9 @@ namespace Ludiq.Generated.Aot
         {
             UnityEngine.Object operand = null;
             bool result = ((bool)operand);
-            StaticFunctionInvoker<UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, operand);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -729,9 +729,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left != right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -743,9 +743,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left == right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -756,9 +756,9 @@ namespace Ludiq.Generated.Aot
         {
             UnityEngine.Object operand = null;
             bool result = ((bool)operand);
-            StaticFunctionInvoker<UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, operand);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -770,9 +770,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left != right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -784,9 +784,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left == right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -797,9 +797,9 @@ namespace Ludiq.Generated.Aot
         {
             UnityEngine.Object operand = null;
             bool result = ((bool)operand);
-            StaticFunctionInvoker<UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, operand);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -811,9 +811,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left != right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -826,9 +826,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             bool result = (left == right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> genericVirtualMethodInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            genericVirtualMethodInvoker.Invoke(null, left, right);
-            genericVirtualMethodInvoker.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
     }
 }

@@ -6,11 +6,9 @@ using Ludiq;
 namespace Ludiq.Generated.Aot //Assembly-CSharp
 {
 	/// <summary>
-	/// [Preserve] on the class keeps the type itself through managed code stripping. Each method
-	/// also carries its own [Preserve], so the stubs stay in the build even though no shown code
+	/// Each method carries its own [Preserve], so the stubs stay in the build even though no code
 	/// calls them.
 	/// </summary>
-	[Preserve]
 	public partial class AotStubs
 	{
 		/// <summary>
@@ -47,7 +45,7 @@ namespace Ludiq.Generated.Aot //Assembly-CSharp
 		/// <summary>
 		/// The != and == stubs follow the conversion stub's shape with a second operand. A type
 		/// whose operators a visual script calls needs its own three stubs here, named after that
-		/// type, to match the ones shown.
+		/// type, to match the ones here.
 		/// </summary>
 		[Preserve]
 		public static void UnityEngine_EventSystems_BaseInputModule_op_Inequality()

@@ -27,11 +27,11 @@ namespace Ludiq.Generated.Aot
 			// The generic arguments must match the reflected signature exactly: two parameters,
 			// then the return type last. An invoker built over any other type list would be a
 			// different instantiation and would not cover this member.
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// Both Invoke overloads are referenced, the one with typed arguments and the one
 			// without. Each is a separate code path that needs native code of its own.
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -45,9 +45,9 @@ namespace Ludiq.Generated.Aot
 			int @arg3 = default(int);
 			UnityEngine.Physics.Raycast(@arg0, @arg1, @arg2, @arg3);
 			// Five type arguments cover four parameters plus the bool return.
-			var @generator6 = new Ludiq.StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3, float, int, bool>(null);
-			@generator6.Invoke(null, @arg0, @arg1, @arg2, @arg3);
-			@generator6.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3, float, int, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1, @arg2, @arg3);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -60,9 +60,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			UnityEngine.Object @arg1 = default(UnityEngine.Object);
 			var @result0 = @arg0 == @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -73,9 +73,9 @@ namespace Ludiq.Generated.Aot
 			// what op_Implicit names here.
 			var @result0 = (bool)@arg0;
 			// A conversion has one parameter and a return, so the invoker has two type arguments.
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -84,9 +84,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			UnityEngine.Object @arg1 = default(UnityEngine.Object);
 			var @result0 = @arg0 != @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -95,9 +95,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			UnityEngine.Object @arg1 = default(UnityEngine.Object);
 			var @result0 = @arg0 == @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -105,9 +105,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			var @result0 = (bool)@arg0;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -116,9 +116,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			UnityEngine.Object @arg1 = default(UnityEngine.Object);
 			var @result0 = @arg0 != @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -127,9 +127,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			UnityEngine.Object @arg1 = default(UnityEngine.Object);
 			var @result0 = @arg0 == @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -137,9 +137,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			var @result0 = (bool)@arg0;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -148,9 +148,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			UnityEngine.Object @arg1 = default(UnityEngine.Object);
 			var @result0 = @arg0 != @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -159,9 +159,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			UnityEngine.Object @arg1 = default(UnityEngine.Object);
 			var @result0 = @arg0 == @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -169,9 +169,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			var @result0 = (bool)@arg0;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -180,9 +180,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			UnityEngine.Object @arg1 = default(UnityEngine.Object);
 			var @result0 = @arg0 != @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -191,9 +191,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			UnityEngine.Object @arg1 = default(UnityEngine.Object);
 			var @result0 = @arg0 == @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -201,9 +201,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			var @result0 = (bool)@arg0;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -212,9 +212,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			UnityEngine.Object @arg1 = default(UnityEngine.Object);
 			var @result0 = @arg0 != @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -225,9 +225,9 @@ namespace Ludiq.Generated.Aot
 			string @arg0 = default(string);
 			UnityEngine.PlayerPrefs.GetInt(@arg0);
 			// GetInt returns int, so the function invoker ends with int.
-			var @generator2 = new Ludiq.StaticFunctionInvoker<string, int>(null);
-			@generator2.Invoke(null, @arg0);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<string, int>(null);
+			@invoker.Invoke(null, @arg0);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -236,9 +236,9 @@ namespace Ludiq.Generated.Aot
 			string @arg0 = default(string);
 			// HasKey returns bool, so its invoker ends with bool.
 			UnityEngine.PlayerPrefs.HasKey(@arg0);
-			var @generator2 = new Ludiq.StaticFunctionInvoker<string, bool>(null);
-			@generator2.Invoke(null, @arg0);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<string, bool>(null);
+			@invoker.Invoke(null, @arg0);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -249,9 +249,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.PlayerPrefs.SetInt(@arg0, @arg1);
 			// SetInt returns void, so it uses the action invoker, which has no return type
 			// argument. A function invoker would not match this member.
-			var @generator2 = new Ludiq.StaticActionInvoker<string, int>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticActionInvoker<string, int>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -260,9 +260,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			UnityEngine.Object @arg1 = default(UnityEngine.Object);
 			var @result0 = @arg0 == @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -270,9 +270,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			var @result0 = (bool)@arg0;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -281,9 +281,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			UnityEngine.Object @arg1 = default(UnityEngine.Object);
 			var @result0 = @arg0 != @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -292,9 +292,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			UnityEngine.Object @arg1 = default(UnityEngine.Object);
 			var @result0 = @arg0 == @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -302,9 +302,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			var @result0 = (bool)@arg0;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -313,9 +313,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			UnityEngine.Object @arg1 = default(UnityEngine.Object);
 			var @result0 = @arg0 != @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -324,9 +324,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			UnityEngine.Object @arg1 = default(UnityEngine.Object);
 			var @result0 = @arg0 == @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -334,9 +334,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			var @result0 = (bool)@arg0;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -345,13 +345,13 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			UnityEngine.Object @arg1 = default(UnityEngine.Object);
 			var @result0 = @arg0 != @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		/// <summary>
-		/// QualitySettings is shown here with the same Object operators as the component types, and
+		/// QualitySettings gets the same Object operators as the component types, and
 		/// it follows the same pattern.
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
@@ -360,9 +360,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			UnityEngine.Object @arg1 = default(UnityEngine.Object);
 			var @result0 = @arg0 == @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -370,9 +370,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			var @result0 = (bool)@arg0;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -381,9 +381,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			UnityEngine.Object @arg1 = default(UnityEngine.Object);
 			var @result0 = @arg0 != @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -395,11 +395,11 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.QualitySettings.vSyncCount = default(int);
 			// A static property accessor takes only the property type, because there is no
 			// declaring instance type.
-			var @generator2 = new Ludiq.StaticPropertyAccessor<int>(null);
+			var @accessor = new Ludiq.StaticPropertyAccessor<int>(null);
 			// GetValue and SetValue are both called, so that both generic paths of the accessor
 			// get native code.
-			@generator2.GetValue(null);
-			@generator2.SetValue(null, default(int));
+			@accessor.GetValue(null);
+			@accessor.SetValue(null, default(int));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -421,9 +421,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Quaternion @arg0 = default(UnityEngine.Quaternion);
 			UnityEngine.Quaternion @arg1 = default(UnityEngine.Quaternion);
 			var @result0 = @arg0 == @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -432,9 +432,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Quaternion @arg0 = default(UnityEngine.Quaternion);
 			UnityEngine.Quaternion @arg1 = default(UnityEngine.Quaternion);
 			var @result0 = @arg0 != @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -445,9 +445,9 @@ namespace Ludiq.Generated.Aot
 			// Quaternion times Quaternion returns a Quaternion, so all three invoker type
 			// arguments are Quaternion.
 			var @result0 = @arg0 * @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, UnityEngine.Quaternion>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, UnityEngine.Quaternion>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -462,9 +462,9 @@ namespace Ludiq.Generated.Aot
 			// Quaternion times Vector3 rotates the vector and returns a Vector3. That return type
 			// is why the last invoker type argument differs from the previous stub.
 			var @result0 = @arg0 * @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Vector3, UnityEngine.Vector3>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Vector3, UnityEngine.Vector3>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -474,9 +474,9 @@ namespace Ludiq.Generated.Aot
 			// typed as Object.
 			UnityEngine.RaycastHit2D @arg0 = default(UnityEngine.RaycastHit2D);
 			var @result0 = (bool)@arg0;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.RaycastHit2D, bool>(null);
-			@generator2.Invoke(null, @arg0);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.RaycastHit2D, bool>(null);
+			@invoker.Invoke(null, @arg0);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -487,9 +487,9 @@ namespace Ludiq.Generated.Aot
 			// Rect is a value type with its own operators, so it gets its own instantiation over
 			// Rect.
 			var @result0 = @arg0 == @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Rect, UnityEngine.Rect, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Rect, UnityEngine.Rect, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -498,9 +498,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Rect @arg0 = default(UnityEngine.Rect);
 			UnityEngine.Rect @arg1 = default(UnityEngine.Rect);
 			var @result0 = @arg0 != @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Rect, UnityEngine.Rect, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Rect, UnityEngine.Rect, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -516,10 +516,10 @@ namespace Ludiq.Generated.Aot
 			// localScale is declared on Transform, so the accessor's declaring type is Transform,
 			// not RectTransform. The instance type must match the declaring type used by
 			// reflection.
-			var @generator2 = new Ludiq.InstancePropertyAccessor<UnityEngine.Transform, UnityEngine.Vector3>(null);
-			@generator2.GetValue(@arg0);
+			var @accessor = new Ludiq.InstancePropertyAccessor<UnityEngine.Transform, UnityEngine.Vector3>(null);
+			@accessor.GetValue(@arg0);
 			// Both accessor paths are referenced, so that each gets native code.
-			@generator2.SetValue(@arg0, default(UnityEngine.Vector3));
+			@accessor.SetValue(@arg0, default(UnityEngine.Vector3));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -530,9 +530,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			UnityEngine.Object @arg1 = default(UnityEngine.Object);
 			var @result0 = @arg0 == @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -540,9 +540,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			var @result0 = (bool)@arg0;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -551,9 +551,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			UnityEngine.Object @arg1 = default(UnityEngine.Object);
 			var @result0 = @arg0 != @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -562,9 +562,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			UnityEngine.Object @arg1 = default(UnityEngine.Object);
 			var @result0 = @arg0 == @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -572,9 +572,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			var @result0 = (bool)@arg0;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -583,9 +583,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			UnityEngine.Object @arg1 = default(UnityEngine.Object);
 			var @result0 = @arg0 != @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -594,9 +594,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			UnityEngine.Object @arg1 = default(UnityEngine.Object);
 			var @result0 = @arg0 == @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -604,9 +604,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			var @result0 = (bool)@arg0;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -615,9 +615,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			UnityEngine.Object @arg1 = default(UnityEngine.Object);
 			var @result0 = @arg0 != @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -626,9 +626,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			UnityEngine.Object @arg1 = default(UnityEngine.Object);
 			var @result0 = @arg0 == @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -636,9 +636,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			var @result0 = (bool)@arg0;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -647,9 +647,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			UnityEngine.Object @arg1 = default(UnityEngine.Object);
 			var @result0 = @arg0 != @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -662,9 +662,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			UnityEngine.Object @arg1 = default(UnityEngine.Object);
 			var @result0 = @arg0 == @arg1;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0, @arg1);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0, @arg1);
+			@invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -672,9 +672,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object @arg0 = default(UnityEngine.Object);
 			var @result0 = (bool)@arg0;
-			var @generator2 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			@generator2.Invoke(null, @arg0);
-			@generator2.Invoke(null);
+			var @invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			@invoker.Invoke(null, @arg0);
+			@invoker.Invoke(null);
 		}
 	}
 }
